@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Android.Runtime;
 using Android.Views;
-using Android.Widget;
 using Android.OS;
 using Java.Interop;
 

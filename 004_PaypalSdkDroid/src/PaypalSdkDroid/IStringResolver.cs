@@ -1,18 +1,10 @@
 using System;
 
-using Android.App;
 using Android.Content;
-using Android.Database;
 using Android.Graphics;
 using Android.OS;
-using Android.Preferences;
-using Android.Provider;
 using Android.Runtime;
-using Android.Text;
-using Android.Util;
 using Android.Views;
-using Android.Views.InputMethods;
-using Android.Widget;
 
 namespace PaypalSdkDroid {
 	/// <summary>

@@ -1,0 +1,104 @@
+// Stand-in for the Android runtime and its Java side: the managed peers of java.lang (Object,
+// Enum, Throwable and the exceptions the host throws) and Java.Interop's TypeManager.
+using System;
+using Android.Runtime;
+
+namespace Java.Lang {
+
+	[Register ("java/lang/Object", DoNotGenerateAcw=true)]
+	public class Object : IJavaObject {
+		static IntPtr class_handle;
+
+		public Object (IntPtr handle, JniHandleOwnership transfer)
+		{
+			if (handle != IntPtr.Zero)
+				SetHandle (handle, transfer);
+		}
+
+		public IntPtr Handle { get; private set; }
+
+		protected void SetHandle (IntPtr value, JniHandleOwnership transfer) => Handle = Host.Bind (this, value, transfer);
+
+		protected virtual IntPtr ThresholdClass => JNIEnv.FindClass ("java/lang/Object", ref class_handle);
+
+		protected virtual Type ThresholdType => typeof (Object);
+
+		/// <summary>One Java object has one peer, so the same Java object is the same instance.</summary>
+		public virtual bool Equals (Object obj) => ReferenceEquals (this, obj);
+
+		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject =>
+			(T) Host.Wrap (handle, transfer, typeof (T));
+
+		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject =>
+			GetObject<T> (handle, transfer);
+
+		public void Dispose () => Dispose (true);
+
+		protected virtual void Dispose (bool disposing)
+		{
+			Host.Unbind (this, Handle);
+			Handle = IntPtr.Zero;
+		}
+	}
+
+	[Register ("java/lang/Enum", DoNotGenerateAcw=true)]
+	public abstract class Enum : Object {
+		protected Enum (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/lang/Runnable")]
+	public interface IRunnable : IJavaObject {
+		void Run ();
+	}
+
+	[Register ("java/lang/Throwable", DoNotGenerateAcw=true)]
+	public class Throwable : System.Exception, IJavaObject {
+		static IntPtr class_handle;
+
+		public Throwable (IntPtr handle, JniHandleOwnership transfer)
+		{
+			if (handle != IntPtr.Zero)
+				SetHandle (handle, transfer);
+		}
+
+		public IntPtr Handle { get; private set; }
+
+		protected void SetHandle (IntPtr value, JniHandleOwnership transfer) => Handle = Host.Bind (this, value, transfer);
+
+		protected virtual IntPtr ThresholdClass => JNIEnv.FindClass ("java/lang/Throwable", ref class_handle);
+
+		protected virtual Type ThresholdType => typeof (Throwable);
+
+		public void Dispose ()
+		{
+			Host.Unbind (this, Handle);
+			Handle = IntPtr.Zero;
+		}
+	}
+
+	[Register ("java/lang/RuntimeException", DoNotGenerateAcw=true)]
+	public class RuntimeException : Throwable {
+		public RuntimeException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/lang/IllegalArgumentException", DoNotGenerateAcw=true)]
+	public class IllegalArgumentException : RuntimeException {
+		public IllegalArgumentException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
+
+namespace Java.Interop {
+
+	public static class TypeManager {
+		public static void RegisterPackages (string[] packages, Converter<string, Type>[] lookups) => Host.RegisterPackages (packages, lookups);
+
+		/// <summary>The managed name of the "javaType:Managed.Name" entry, or null.</summary>
+		public static string LookupTypeMapping (string[] mappings, string javaType)
+		{
+			foreach (var mapping in mappings)
+				if (mapping.StartsWith (javaType + ":", StringComparison.Ordinal))
+					return mapping.Substring (javaType.Length + 1);
+			return null;
+		}
+	}
+}
