@@ -17,6 +17,10 @@ namespace Tests
 		public static IntPtr Method (string javaClass, string name, string signature) =>
 			JNIEnv.GetMethodID (JNIEnv.FindClass (javaClass), name, signature);
 
+		/// <summary>A call that Java makes on the object, e.g. to put a value on the Java side.</summary>
+		public static void JavaCall (IJavaObject target, string name, string signature, params JValue[] args) =>
+			JNIEnv.CallVoidMethod (target.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (target.Handle), name, signature), args);
+
 		public static (string Name, string Signature, object[] Args) LastCall (IntPtr handle) => HostCalls.Of (handle).Last ();
 
 		public static void AssertSame (IJavaObject expected, object handle) => Assert.True (JNIEnv.IsSameObject (expected.Handle, (IntPtr) handle));

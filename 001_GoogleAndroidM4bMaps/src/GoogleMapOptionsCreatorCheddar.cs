@@ -1,5 +1,4 @@
 using System;
-using Android.Graphics.Drawables;
 using Android.Views;
 
 using Hashtable = System.Collections.IDictionary;

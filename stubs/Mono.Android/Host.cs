@@ -302,8 +302,9 @@ namespace Android.Runtime {
 			}
 			if (values.Length == 0 && (name.Length > 3 && name.StartsWith ("get") || name.Length > 2 && name.StartsWith ("is")))
 				return target.Fields.GetValueOrDefault (Field (name, name [0] == 'g' ? 3 : 2));
-			if (!isClass && values.Length == 1 && returns == "L" + target.Class + ";") {
-				target.Fields [name] = values [0];
+			if (!isClass && values.Length > 0 && returns == "L" + target.Class + ";") {
+				if (values.Length == 1)
+					target.Fields [name] = values [0];
 				return target;
 			}
 			if (returns [0] == '[')

@@ -9,6 +9,12 @@ namespace Java.Lang {
 	public class Object : IJavaObject {
 		static IntPtr class_handle;
 
+		/// <summary>A managed object of the application's own: its Java object calls back into it.</summary>
+		public Object ()
+		{
+			SetHandle (JNIEnv.StartCreateInstance (GetType (), "()V"), JniHandleOwnership.TransferLocalRef);
+		}
+
 		public Object (IntPtr handle, JniHandleOwnership transfer)
 		{
 			if (handle != IntPtr.Zero)
@@ -44,6 +50,16 @@ namespace Java.Lang {
 	[Register ("java/lang/Enum", DoNotGenerateAcw=true)]
 	public abstract class Enum : Object {
 		protected Enum (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/lang/Boolean", DoNotGenerateAcw=true)]
+	public sealed class Boolean : Object {
+		public Boolean (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/lang/Integer", DoNotGenerateAcw=true)]
+	public sealed class Integer : Object {
+		public Integer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("java/lang/Runnable")]
@@ -88,6 +104,33 @@ namespace Java.Lang {
 }
 
 namespace Java.Interop {
+
+	public static class EventHelper {
+		/// <summary>Makes the implementor once and hands it to Java's setter, then adds the handler.</summary>
+		public static void AddEventHandler<TInterface, TImplementor> (ref WeakReference implementor, Func<TImplementor> creator, Action<TInterface> setListener, Action<TImplementor> add)
+			where TImplementor : Java.Lang.Object, TInterface
+		{
+			if (!(implementor?.Target is TImplementor listener)) {
+				listener = creator ();
+				implementor = new WeakReference (listener, true);
+				setListener (listener);
+			}
+			add (listener);
+		}
+
+		/// <summary>Removes the handler; once none is left, calls the unsetter and forgets the implementor.</summary>
+		public static void RemoveEventHandler<TInterface, TImplementor> (ref WeakReference implementor, Func<TImplementor, bool> empty, Action<TInterface> unsetListener, Action<TImplementor> remove)
+			where TImplementor : Java.Lang.Object, TInterface
+		{
+			if (!(implementor?.Target is TImplementor listener))
+				return;
+			remove (listener);
+			if (empty (listener)) {
+				unsetListener (listener);
+				implementor = null;
+			}
+		}
+	}
 
 	public static class TypeManager {
 		public static void RegisterPackages (string[] packages, Converter<string, Type>[] lookups) => Host.RegisterPackages (packages, lookups);
