@@ -302,6 +302,7 @@ namespace Android.Runtime {
 			}
 			if (values.Length == 0 && (name.Length > 3 && name.StartsWith ("get") || name.Length > 2 && name.StartsWith ("is")))
 				return target.Fields.GetValueOrDefault (Field (name, name [0] == 'g' ? 3 : 2));
+			// A fluent builder returns the same object; one argument is stored under its own name.
 			if (!isClass && values.Length > 0 && returns == "L" + target.Class + ";") {
 				if (values.Length == 1)
 					target.Fields [name] = values [0];

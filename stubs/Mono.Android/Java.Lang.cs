@@ -1,5 +1,5 @@
 // Stand-in for the Android runtime and its Java side: the managed peers of java.lang (Object,
-// Enum, Throwable and the exceptions the host throws) and Java.Interop's TypeManager.
+// Enum, Throwable, the boxes and the exceptions the host throws) and Java.Interop (TypeManager, EventHelper).
 using System;
 using Android.Runtime;
 
