@@ -206,6 +206,7 @@ namespace Tests
 			Assert.Equal (3, new HashSet<BG> { BG.A, BG.C, BG.Ad }.Count);
 			Assert.Same (BG.C, BG.ValueOf ("C"));
 			Assert.Throws<Java.Lang.IllegalArgumentException> (() => BG.ValueOf ("AE"));
+			Assert.Throws<Java.Lang.NullPointerException> (() => BG.ValueOf (null));
 
 			var all = BG.Values ();
 			Assert.Equal (30, all.Length);
@@ -235,6 +236,16 @@ namespace Tests
 		public void JavaObjectsAreWrappedAsTheirRegisteredType (string javaClass, Type expected)
 		{
 			Assert.IsType (expected, Make<Java.Lang.Object> (javaClass));
+		}
+
+		[Fact]
+		public void JavaMadeRunnableTaskIsWrappedAsRunnableTaskBaseAndRunsInJava ()
+		{
+			var task = Assert.IsAssignableFrom<RunnableTaskBase> (Make<Java.Lang.Object> ("com/paypal/android/sdk/aB"));
+
+			task.Run ();
+
+			Assert.Equal (("run", "()V"), (LastCall (task.Handle).Name, LastCall (task.Handle).Signature));
 		}
 	}
 }

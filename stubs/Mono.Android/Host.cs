@@ -1,5 +1,5 @@
 // Stand-in for the Android runtime and its Java side: the in-memory Java side ("the host") that
-// answers the bindings' JNI calls by the rules of ../../../shared/STANDIN.md.
+// answers the bindings' JNI calls.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -287,7 +287,7 @@ namespace Android.Runtime {
 			if (isClass && Constants (target).Count > 0 && (name == "valueOf" || name == "values")) {
 				if (name == "values")
 					return new JavaObject (returns, target.Constants.Select (c => (object) c.Constant).ToArray ());
-				var text = (string) ((JavaObject) values [0])?.Value;
+				var text = (string) ((JavaObject) values [0])?.Value ?? throw Throw ("java/lang/NullPointerException");
 				return target.Constants.FirstOrDefault (c => c.Name == text).Constant ?? throw Throw ("java/lang/IllegalArgumentException");
 			}
 			if (name == "equals" && values.Length == 1)

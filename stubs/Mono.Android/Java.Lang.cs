@@ -101,6 +101,11 @@ namespace Java.Lang {
 	public class IllegalArgumentException : RuntimeException {
 		public IllegalArgumentException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
+
+	[Register ("java/lang/NullPointerException", DoNotGenerateAcw=true)]
+	public class NullPointerException : RuntimeException {
+		public NullPointerException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
 }
 
 namespace Java.Interop {

@@ -106,4 +106,15 @@ namespace PaypalSdkDroid {
 		}
 
 	}
+
+	[global::Android.Runtime.Register ("com/paypal/android/sdk/aB", DoNotGenerateAcw=true)]
+	internal class RunnableTaskBaseInvoker : RunnableTaskBase {
+
+		public RunnableTaskBaseInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (RunnableTaskBaseInvoker); }
+		}
+
+	}
 }
