@@ -44,7 +44,6 @@ namespace Android.Runtime {
 		public JValue (int value) { this.value = value; }
 		public JValue (long value) { this.value = value; }
 		public JValue (float value) { this.value = value; }
-		public JValue (double value) { this.value = value; }
 		public JValue (IntPtr value) { this.value = value; }
 		public JValue (IJavaObject value) { this.value = value == null ? IntPtr.Zero : value.Handle; }
 	}
