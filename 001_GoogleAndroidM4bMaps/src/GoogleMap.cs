@@ -8,19 +8,19 @@ namespace Google.Android.M4b.Maps
 	public partial class GoogleMap : Java.Lang.Object {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.android.m4b.maps']/class[@name='GoogleMap']/field[@name='MAP_TYPE_HYBRID']"
 		[Register ("MAP_TYPE_HYBRID")]
-		public const int MapTypeHybrid = (int) 4;
+		public const int MapTypeHybrid = 4;
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.android.m4b.maps']/class[@name='GoogleMap']/field[@name='MAP_TYPE_NONE']"
 		[Register ("MAP_TYPE_NONE")]
-		public const int MapTypeNone = (int) 0;
+		public const int MapTypeNone = 0;
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.android.m4b.maps']/class[@name='GoogleMap']/field[@name='MAP_TYPE_NORMAL']"
 		[Register ("MAP_TYPE_NORMAL")]
-		public const int MapTypeNormal = (int) 1;
+		public const int MapTypeNormal = 1;
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.android.m4b.maps']/class[@name='GoogleMap']/field[@name='MAP_TYPE_SATELLITE']"
 		[Register ("MAP_TYPE_SATELLITE")]
-		public const int MapTypeSatellite = (int) 2;
+		public const int MapTypeSatellite = 2;
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.android.m4b.maps']/class[@name='GoogleMap']/field[@name='MAP_TYPE_TERRAIN']"
 		[Register ("MAP_TYPE_TERRAIN")]
-		public const int MapTypeTerrain = (int) 3;
+		public const int MapTypeTerrain = 3;
 
 		/// <summary>
 		/// Filled in by JNIEnv.FindClass on first use and reused afterwards; IntPtr.Zero means the

@@ -859,7 +859,7 @@ namespace Google.Android.M4b.Maps {
 					base (global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/google/android/m4b/maps/StreetViewPanorama_OnStreetViewPanoramaCameraChangeListenerImplementor", "()V"), JniHandleOwnership.TransferLocalRef)
 			{
 				// The cast selects the Java.Lang.Object Handle, the peer created just above.
-				global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 				this.sender = sender;
 			}
 
@@ -990,7 +990,7 @@ namespace Google.Android.M4b.Maps {
 			public IOnStreetViewPanoramaChangeListenerImplementor (object sender) : 
 					base (global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/google/android/m4b/maps/StreetViewPanorama_OnStreetViewPanoramaChangeListenerImplementor", "()V"), JniHandleOwnership.TransferLocalRef)
 			{
-				global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 				this.sender = sender;
 			}
 
@@ -1115,7 +1115,7 @@ namespace Google.Android.M4b.Maps {
 			public IOnStreetViewPanoramaClickListenerImplementor (object sender) : 
 					base (global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/google/android/m4b/maps/StreetViewPanorama_OnStreetViewPanoramaClickListenerImplementor", "()V"), JniHandleOwnership.TransferLocalRef)
 			{
-				global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 				this.sender = sender;
 			}
 

@@ -15,7 +15,7 @@ namespace Google.Android.M4b.Maps.Model {
 		}
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.android.m4b.maps.model']/class[@name='VisibleRegionCreator']/field[@name='CONTENT_DESCRIPTION']"
 		[Register ("CONTENT_DESCRIPTION")]
-		public const int ContentDescription = (int) 0;
+		public const int ContentDescription = 0;
 
 		internal static IntPtr java_class_handle;
 		static IntPtr id_ctor;

@@ -112,10 +112,10 @@ namespace Google.Android.M4b.Maps.Model {
 				// An exact instance can make a normal virtual call. A subclass must call the Java
 				// implementation non-virtually. Otherwise the Java override would call back into
 				// the managed override, which would call Java again, recursing without end.
-				if (((object) this).GetType () == ThresholdType)
-					__rm = global::Java.Lang.Object.GetObject<global::Google.Android.M4b.Maps.Model.StreetViewPanoramaOrientation> (global::Android.Runtime.JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_createFromParcel_Landroid_os_Parcel_, __args), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					__rm = global::Java.Lang.Object.GetObject<global::Google.Android.M4b.Maps.Model.StreetViewPanoramaOrientation> (global::Android.Runtime.JNIEnv.CallObjectMethod  (Handle, id_createFromParcel_Landroid_os_Parcel_, __args), JniHandleOwnership.TransferLocalRef);
 				else
-					__rm = global::Java.Lang.Object.GetObject<global::Google.Android.M4b.Maps.Model.StreetViewPanoramaOrientation> (global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "createFromParcel", __id), __args), JniHandleOwnership.TransferLocalRef);
+					__rm = global::Java.Lang.Object.GetObject<global::Google.Android.M4b.Maps.Model.StreetViewPanoramaOrientation> (global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "createFromParcel", __id), __args), JniHandleOwnership.TransferLocalRef);
 				return __rm;
 			} finally {
 			}
@@ -184,10 +184,10 @@ namespace Google.Android.M4b.Maps.Model {
 				__args [0] = new JValue (p0);
 				// The same virtual versus non-virtual rule as in CreateFromParcel applies here, to
 				// avoid endless recursion through a subclass override.
-				if (((object) this).GetType () == ThresholdType)
-					return (global::Google.Android.M4b.Maps.Model.StreetViewPanoramaOrientation[]) JNIEnv.GetArray (global::Android.Runtime.JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_newArray_I, __args), JniHandleOwnership.TransferLocalRef, typeof (global::Google.Android.M4b.Maps.Model.StreetViewPanoramaOrientation));
+				if (GetType () == ThresholdType)
+					return (global::Google.Android.M4b.Maps.Model.StreetViewPanoramaOrientation[]) JNIEnv.GetArray (global::Android.Runtime.JNIEnv.CallObjectMethod  (Handle, id_newArray_I, __args), JniHandleOwnership.TransferLocalRef, typeof (global::Google.Android.M4b.Maps.Model.StreetViewPanoramaOrientation));
 				else
-					return (global::Google.Android.M4b.Maps.Model.StreetViewPanoramaOrientation[]) JNIEnv.GetArray (global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "newArray", __id), __args), JniHandleOwnership.TransferLocalRef, typeof (global::Google.Android.M4b.Maps.Model.StreetViewPanoramaOrientation));
+					return (global::Google.Android.M4b.Maps.Model.StreetViewPanoramaOrientation[]) JNIEnv.GetArray (global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "newArray", __id), __args), JniHandleOwnership.TransferLocalRef, typeof (global::Google.Android.M4b.Maps.Model.StreetViewPanoramaOrientation));
 			} finally {
 			}
 		}
@@ -288,10 +288,10 @@ namespace Google.Android.M4b.Maps.Model {
 				global::Google.Android.M4b.Maps.Model.Tile __rm;
 				// A managed subclass calls the Java method non-virtually, so that the call does
 				// not loop back into its own override.
-				if (((object) this).GetType () == ThresholdType)
-					__rm = global::Java.Lang.Object.GetObject<global::Google.Android.M4b.Maps.Model.Tile> (global::Android.Runtime.JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_createFromParcel_Landroid_os_Parcel_, __args), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					__rm = global::Java.Lang.Object.GetObject<global::Google.Android.M4b.Maps.Model.Tile> (global::Android.Runtime.JNIEnv.CallObjectMethod  (Handle, id_createFromParcel_Landroid_os_Parcel_, __args), JniHandleOwnership.TransferLocalRef);
 				else
-					__rm = global::Java.Lang.Object.GetObject<global::Google.Android.M4b.Maps.Model.Tile> (global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "createFromParcel", __id), __args), JniHandleOwnership.TransferLocalRef);
+					__rm = global::Java.Lang.Object.GetObject<global::Google.Android.M4b.Maps.Model.Tile> (global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "createFromParcel", __id), __args), JniHandleOwnership.TransferLocalRef);
 				return __rm;
 			} finally {
 			}
@@ -352,10 +352,10 @@ namespace Google.Android.M4b.Maps.Model {
 				__args [0] = new JValue (p0);
 				// The same rule applies here: a normal call for the exact type, a non-virtual call
 				// for a subclass.
-				if (((object) this).GetType () == ThresholdType)
-					return (global::Google.Android.M4b.Maps.Model.Tile[]) JNIEnv.GetArray (global::Android.Runtime.JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_newArray_I, __args), JniHandleOwnership.TransferLocalRef, typeof (global::Google.Android.M4b.Maps.Model.Tile));
+				if (GetType () == ThresholdType)
+					return (global::Google.Android.M4b.Maps.Model.Tile[]) JNIEnv.GetArray (global::Android.Runtime.JNIEnv.CallObjectMethod  (Handle, id_newArray_I, __args), JniHandleOwnership.TransferLocalRef, typeof (global::Google.Android.M4b.Maps.Model.Tile));
 				else
-					return (global::Google.Android.M4b.Maps.Model.Tile[]) JNIEnv.GetArray (global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "newArray", __id), __args), JniHandleOwnership.TransferLocalRef, typeof (global::Google.Android.M4b.Maps.Model.Tile));
+					return (global::Google.Android.M4b.Maps.Model.Tile[]) JNIEnv.GetArray (global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "newArray", __id), __args), JniHandleOwnership.TransferLocalRef, typeof (global::Google.Android.M4b.Maps.Model.Tile));
 			} finally {
 			}
 		}
@@ -455,10 +455,10 @@ namespace Google.Android.M4b.Maps.Model {
 				global::Google.Android.M4b.Maps.Model.TileOverlayOptions __rm;
 				// A managed subclass calls the Java method non-virtually, so that the call does
 				// not loop back into its own override.
-				if (((object) this).GetType () == ThresholdType)
-					__rm = global::Java.Lang.Object.GetObject<global::Google.Android.M4b.Maps.Model.TileOverlayOptions> (global::Android.Runtime.JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_createFromParcel_Landroid_os_Parcel_, __args), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					__rm = global::Java.Lang.Object.GetObject<global::Google.Android.M4b.Maps.Model.TileOverlayOptions> (global::Android.Runtime.JNIEnv.CallObjectMethod  (Handle, id_createFromParcel_Landroid_os_Parcel_, __args), JniHandleOwnership.TransferLocalRef);
 				else
-					__rm = global::Java.Lang.Object.GetObject<global::Google.Android.M4b.Maps.Model.TileOverlayOptions> (global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "createFromParcel", __id), __args), JniHandleOwnership.TransferLocalRef);
+					__rm = global::Java.Lang.Object.GetObject<global::Google.Android.M4b.Maps.Model.TileOverlayOptions> (global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "createFromParcel", __id), __args), JniHandleOwnership.TransferLocalRef);
 				return __rm;
 			} finally {
 			}
@@ -519,10 +519,10 @@ namespace Google.Android.M4b.Maps.Model {
 				__args [0] = new JValue (p0);
 				// The same rule applies here: a normal call for the exact type, a non-virtual call
 				// for a subclass.
-				if (((object) this).GetType () == ThresholdType)
-					return (global::Google.Android.M4b.Maps.Model.TileOverlayOptions[]) JNIEnv.GetArray (global::Android.Runtime.JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_newArray_I, __args), JniHandleOwnership.TransferLocalRef, typeof (global::Google.Android.M4b.Maps.Model.TileOverlayOptions));
+				if (GetType () == ThresholdType)
+					return (global::Google.Android.M4b.Maps.Model.TileOverlayOptions[]) JNIEnv.GetArray (global::Android.Runtime.JNIEnv.CallObjectMethod  (Handle, id_newArray_I, __args), JniHandleOwnership.TransferLocalRef, typeof (global::Google.Android.M4b.Maps.Model.TileOverlayOptions));
 				else
-					return (global::Google.Android.M4b.Maps.Model.TileOverlayOptions[]) JNIEnv.GetArray (global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "newArray", __id), __args), JniHandleOwnership.TransferLocalRef, typeof (global::Google.Android.M4b.Maps.Model.TileOverlayOptions));
+					return (global::Google.Android.M4b.Maps.Model.TileOverlayOptions[]) JNIEnv.GetArray (global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "newArray", __id), __args), JniHandleOwnership.TransferLocalRef, typeof (global::Google.Android.M4b.Maps.Model.TileOverlayOptions));
 			} finally {
 			}
 		}

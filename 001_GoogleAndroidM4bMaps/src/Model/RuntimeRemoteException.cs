@@ -47,9 +47,9 @@ namespace Google.Android.M4b.Maps.Model
 
 			try {
 				if (GetType () != typeof (RuntimeRemoteException)) {
-					SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Landroid/os/RemoteException;)V", new JValue (p0 == null ? IntPtr.Zero :  ((global::Android.Runtime.IJavaObject) p0).Handle)),
+					SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Landroid/os/RemoteException;)V", new JValue (p0 == null ? IntPtr.Zero : p0.Handle)),
 						JniHandleOwnership.TransferLocalRef);
-					JNIEnv.FinishCreateInstance (Handle, "(Landroid/os/RemoteException;)V", new JValue (p0 == null ? IntPtr.Zero :  ((global::Android.Runtime.IJavaObject) p0).Handle));
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/os/RemoteException;)V", new JValue (p0 == null ? IntPtr.Zero : p0.Handle));
 					return;
 				}
 
@@ -57,9 +57,9 @@ namespace Google.Android.M4b.Maps.Model
 				if (java_ctor_Landroid_os_RemoteException_ == IntPtr.Zero)
 					java_ctor_Landroid_os_RemoteException_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/os/RemoteException;)V");
 				// A null p0 is passed to Java as a null reference.
-				SetHandle (JNIEnv.StartCreateInstance (class_ref, java_ctor_Landroid_os_RemoteException_, new JValue (p0 == null ? IntPtr.Zero :  ((global::Android.Runtime.IJavaObject) p0).Handle)),
+				SetHandle (JNIEnv.StartCreateInstance (class_ref, java_ctor_Landroid_os_RemoteException_, new JValue (p0 == null ? IntPtr.Zero : p0.Handle)),
 					JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (Handle, class_ref, java_ctor_Landroid_os_RemoteException_, new JValue (p0 == null ? IntPtr.Zero :  ((global::Android.Runtime.IJavaObject) p0).Handle));
+				JNIEnv.FinishCreateInstance (Handle, class_ref, java_ctor_Landroid_os_RemoteException_, new JValue (p0 == null ? IntPtr.Zero : p0.Handle));
 			} finally {
 			}
 		}

@@ -90,7 +90,7 @@ namespace PaypalSdkDroid {
 			if (id_a == IntPtr.Zero)
 				id_a = JNIEnv.GetMethodID (class_ref, "a", "()Lcom/paypal/android/sdk/payments/PayPalServiceProxy;");
 			// The returned local reference is handed over to the wrapper, which releases it.
-			return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.Payments.PayPalServiceProxy> ((IntPtr) JNIEnv.CallObjectMethod  (Handle, id_a), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.Payments.PayPalServiceProxy> (JNIEnv.CallObjectMethod  (Handle, id_a), JniHandleOwnership.TransferLocalRef);
 		}
 
 		/// <summary>
