@@ -270,8 +270,7 @@ namespace Google.Android.M4b.Maps
 				id_addCircle_Lcom_google_android_m4b_maps_model_CircleOptions_ = JNIEnv.GetMethodID (class_ref, "addCircle", "(Lcom/google/android/m4b/maps/model/CircleOptions;)Lcom/google/android/m4b/maps/model/Circle;");
 			// The options object is passed by its Java handle; the returned wrapper owns the new
 			// local reference for the created shape.
-			global::Google.Android.M4b.Maps.Model.Circle __ret = global::Java.Lang.Object.GetObject<global::Google.Android.M4b.Maps.Model.Circle> (JNIEnv.CallObjectMethod (Handle, id_addCircle_Lcom_google_android_m4b_maps_model_CircleOptions_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			return global::Java.Lang.Object.GetObject<global::Google.Android.M4b.Maps.Model.Circle> (JNIEnv.CallObjectMethod (Handle, id_addCircle_Lcom_google_android_m4b_maps_model_CircleOptions_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static IntPtr id_addGroundOverlay_Lcom_google_android_m4b_maps_model_GroundOverlayOptions_;
@@ -281,8 +280,7 @@ namespace Google.Android.M4b.Maps
 		{
 			if (id_addGroundOverlay_Lcom_google_android_m4b_maps_model_GroundOverlayOptions_ == IntPtr.Zero)
 				id_addGroundOverlay_Lcom_google_android_m4b_maps_model_GroundOverlayOptions_ = JNIEnv.GetMethodID (class_ref, "addGroundOverlay", "(Lcom/google/android/m4b/maps/model/GroundOverlayOptions;)Lcom/google/android/m4b/maps/model/GroundOverlay;");
-			global::Google.Android.M4b.Maps.Model.GroundOverlay __ret = global::Java.Lang.Object.GetObject<global::Google.Android.M4b.Maps.Model.GroundOverlay> (JNIEnv.CallObjectMethod (Handle, id_addGroundOverlay_Lcom_google_android_m4b_maps_model_GroundOverlayOptions_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			return global::Java.Lang.Object.GetObject<global::Google.Android.M4b.Maps.Model.GroundOverlay> (JNIEnv.CallObjectMethod (Handle, id_addGroundOverlay_Lcom_google_android_m4b_maps_model_GroundOverlayOptions_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static IntPtr id_addMapsEngineLayer_Lcom_google_android_m4b_maps_model_MapsEngineLayerOptions_;
@@ -292,8 +290,7 @@ namespace Google.Android.M4b.Maps
 		{
 			if (id_addMapsEngineLayer_Lcom_google_android_m4b_maps_model_MapsEngineLayerOptions_ == IntPtr.Zero)
 				id_addMapsEngineLayer_Lcom_google_android_m4b_maps_model_MapsEngineLayerOptions_ = JNIEnv.GetMethodID (class_ref, "addMapsEngineLayer", "(Lcom/google/android/m4b/maps/model/MapsEngineLayerOptions;)Lcom/google/android/m4b/maps/model/MapsEngineLayer;");
-			global::Google.Android.M4b.Maps.Model.MapsEngineLayer __ret = global::Java.Lang.Object.GetObject<global::Google.Android.M4b.Maps.Model.MapsEngineLayer> (JNIEnv.CallObjectMethod (Handle, id_addMapsEngineLayer_Lcom_google_android_m4b_maps_model_MapsEngineLayerOptions_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			return global::Java.Lang.Object.GetObject<global::Google.Android.M4b.Maps.Model.MapsEngineLayer> (JNIEnv.CallObjectMethod (Handle, id_addMapsEngineLayer_Lcom_google_android_m4b_maps_model_MapsEngineLayerOptions_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static IntPtr id_addMarker_Lcom_google_android_m4b_maps_model_MarkerOptions_;
@@ -303,8 +300,7 @@ namespace Google.Android.M4b.Maps
 		{
 			if (id_addMarker_Lcom_google_android_m4b_maps_model_MarkerOptions_ == IntPtr.Zero)
 				id_addMarker_Lcom_google_android_m4b_maps_model_MarkerOptions_ = JNIEnv.GetMethodID (class_ref, "addMarker", "(Lcom/google/android/m4b/maps/model/MarkerOptions;)Lcom/google/android/m4b/maps/model/Marker;");
-			global::Google.Android.M4b.Maps.Model.Marker __ret = global::Java.Lang.Object.GetObject<global::Google.Android.M4b.Maps.Model.Marker> (JNIEnv.CallObjectMethod (Handle, id_addMarker_Lcom_google_android_m4b_maps_model_MarkerOptions_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			return global::Java.Lang.Object.GetObject<global::Google.Android.M4b.Maps.Model.Marker> (JNIEnv.CallObjectMethod (Handle, id_addMarker_Lcom_google_android_m4b_maps_model_MarkerOptions_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static IntPtr id_addPolygon_Lcom_google_android_m4b_maps_model_PolygonOptions_;
@@ -314,8 +310,7 @@ namespace Google.Android.M4b.Maps
 		{
 			if (id_addPolygon_Lcom_google_android_m4b_maps_model_PolygonOptions_ == IntPtr.Zero)
 				id_addPolygon_Lcom_google_android_m4b_maps_model_PolygonOptions_ = JNIEnv.GetMethodID (class_ref, "addPolygon", "(Lcom/google/android/m4b/maps/model/PolygonOptions;)Lcom/google/android/m4b/maps/model/Polygon;");
-			global::Google.Android.M4b.Maps.Model.Polygon __ret = global::Java.Lang.Object.GetObject<global::Google.Android.M4b.Maps.Model.Polygon> (JNIEnv.CallObjectMethod (Handle, id_addPolygon_Lcom_google_android_m4b_maps_model_PolygonOptions_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			return global::Java.Lang.Object.GetObject<global::Google.Android.M4b.Maps.Model.Polygon> (JNIEnv.CallObjectMethod (Handle, id_addPolygon_Lcom_google_android_m4b_maps_model_PolygonOptions_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static IntPtr id_addPolyline_Lcom_google_android_m4b_maps_model_PolylineOptions_;
@@ -325,8 +320,7 @@ namespace Google.Android.M4b.Maps
 		{
 			if (id_addPolyline_Lcom_google_android_m4b_maps_model_PolylineOptions_ == IntPtr.Zero)
 				id_addPolyline_Lcom_google_android_m4b_maps_model_PolylineOptions_ = JNIEnv.GetMethodID (class_ref, "addPolyline", "(Lcom/google/android/m4b/maps/model/PolylineOptions;)Lcom/google/android/m4b/maps/model/Polyline;");
-			global::Google.Android.M4b.Maps.Model.Polyline __ret = global::Java.Lang.Object.GetObject<global::Google.Android.M4b.Maps.Model.Polyline> (JNIEnv.CallObjectMethod (Handle, id_addPolyline_Lcom_google_android_m4b_maps_model_PolylineOptions_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			return global::Java.Lang.Object.GetObject<global::Google.Android.M4b.Maps.Model.Polyline> (JNIEnv.CallObjectMethod (Handle, id_addPolyline_Lcom_google_android_m4b_maps_model_PolylineOptions_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static IntPtr id_addTileOverlay_Lcom_google_android_m4b_maps_model_TileOverlayOptions_;
@@ -336,8 +330,7 @@ namespace Google.Android.M4b.Maps
 		{
 			if (id_addTileOverlay_Lcom_google_android_m4b_maps_model_TileOverlayOptions_ == IntPtr.Zero)
 				id_addTileOverlay_Lcom_google_android_m4b_maps_model_TileOverlayOptions_ = JNIEnv.GetMethodID (class_ref, "addTileOverlay", "(Lcom/google/android/m4b/maps/model/TileOverlayOptions;)Lcom/google/android/m4b/maps/model/TileOverlay;");
-			global::Google.Android.M4b.Maps.Model.TileOverlay __ret = global::Java.Lang.Object.GetObject<global::Google.Android.M4b.Maps.Model.TileOverlay> (JNIEnv.CallObjectMethod (Handle, id_addTileOverlay_Lcom_google_android_m4b_maps_model_TileOverlayOptions_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			return global::Java.Lang.Object.GetObject<global::Google.Android.M4b.Maps.Model.TileOverlay> (JNIEnv.CallObjectMethod (Handle, id_addTileOverlay_Lcom_google_android_m4b_maps_model_TileOverlayOptions_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static IntPtr id_animateCamera_Lcom_google_android_m4b_maps_CameraUpdate_;

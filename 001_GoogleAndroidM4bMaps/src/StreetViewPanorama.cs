@@ -425,8 +425,7 @@ namespace Google.Android.M4b.Maps {
 			global::Google.Android.M4b.Maps.Model.StreetViewPanoramaOrientation p0 = global::Java.Lang.Object.GetObject<global::Google.Android.M4b.Maps.Model.StreetViewPanoramaOrientation> (native_p0, JniHandleOwnership.DoNotTransfer);
 			// The managed result is returned to Java as a fresh local reference. The JNI frame
 			// frees it when the callback returns.
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.OrientationToPoint (p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.OrientationToPoint (p0));
 		}
 
 		static IntPtr id_orientationToPoint_Lcom_google_android_m4b_maps_model_StreetViewPanoramaOrientation_;
@@ -464,8 +463,7 @@ namespace Google.Android.M4b.Maps {
 			// The Point argument belongs to the Java caller and is wrapped without taking
 			// ownership.
 			global::Android.Graphics.Point p0 = global::Java.Lang.Object.GetObject<global::Android.Graphics.Point> (native_p0, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.PointToOrientation (p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.PointToOrientation (p0));
 		}
 
 		static IntPtr id_pointToOrientation_Landroid_graphics_Point_;

@@ -138,10 +138,9 @@ namespace Google.Android.M4b.Maps {
 				if (CREATOR_jfieldId == IntPtr.Zero) {
 					CREATOR_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "CREATOR", "Lcom/google/android/m4b/maps/StreetViewPanoramaOptionsCreator;");
 				}
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, CREATOR_jfieldId);
 				// The static field read yields a new local reference, and TransferLocalRef hands
 				// it to the wrapper so it is released once wrapped.
-				return global::Java.Lang.Object.GetObject<Google.Android.M4b.Maps.StreetViewPanoramaOptionsCreator> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<Google.Android.M4b.Maps.StreetViewPanoramaOptionsCreator> (JNIEnv.GetStaticObjectField (class_ref, CREATOR_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (CREATOR_jfieldId == IntPtr.Zero) {
@@ -219,8 +218,7 @@ namespace Google.Android.M4b.Maps {
 		{
 			if (id_describeContents == IntPtr.Zero)
 				id_describeContents = JNIEnv.GetMethodID (class_ref, "describeContents", "()I");
-			int __ret = JNIEnv.CallIntMethod (base.Handle, id_describeContents);
-			return __ret;
+			return JNIEnv.CallIntMethod (base.Handle, id_describeContents);
 		}
 		
 		static IntPtr id_panningGesturesEnabled_Z;
@@ -231,8 +229,7 @@ namespace Google.Android.M4b.Maps {
 				id_panningGesturesEnabled_Z = JNIEnv.GetMethodID (class_ref, "panningGesturesEnabled", "(Z)Lcom/google/android/m4b/maps/StreetViewPanoramaOptions;");
 			// p0 is passed as a JNI boolean; the returned local reference is owned by the new
 			// wrapper.
-			global::Google.Android.M4b.Maps.StreetViewPanoramaOptions __ret = global::Java.Lang.Object.GetObject<Google.Android.M4b.Maps.StreetViewPanoramaOptions> (JNIEnv.CallObjectMethod (base.Handle, id_panningGesturesEnabled_Z, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			return global::Java.Lang.Object.GetObject<Google.Android.M4b.Maps.StreetViewPanoramaOptions> (JNIEnv.CallObjectMethod (base.Handle, id_panningGesturesEnabled_Z, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 		}
 		
 		static IntPtr id_panoramaCamera_Lcom_google_android_m4b_maps_model_StreetViewPanoramaCamera_;
@@ -241,8 +238,7 @@ namespace Google.Android.M4b.Maps {
 		{
 			if (id_panoramaCamera_Lcom_google_android_m4b_maps_model_StreetViewPanoramaCamera_ == IntPtr.Zero)
 				id_panoramaCamera_Lcom_google_android_m4b_maps_model_StreetViewPanoramaCamera_ = JNIEnv.GetMethodID (class_ref, "panoramaCamera", "(Lcom/google/android/m4b/maps/model/StreetViewPanoramaCamera;)Lcom/google/android/m4b/maps/StreetViewPanoramaOptions;");
-			global::Google.Android.M4b.Maps.StreetViewPanoramaOptions __ret = global::Java.Lang.Object.GetObject<Google.Android.M4b.Maps.StreetViewPanoramaOptions> (JNIEnv.CallObjectMethod (base.Handle, id_panoramaCamera_Lcom_google_android_m4b_maps_model_StreetViewPanoramaCamera_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			return global::Java.Lang.Object.GetObject<Google.Android.M4b.Maps.StreetViewPanoramaOptions> (JNIEnv.CallObjectMethod (base.Handle, id_panoramaCamera_Lcom_google_android_m4b_maps_model_StreetViewPanoramaCamera_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 		}
 		
 		static IntPtr id_panoramaId_Ljava_lang_String_;
@@ -266,8 +262,7 @@ namespace Google.Android.M4b.Maps {
 		{
 			if (id_position_Lcom_google_android_m4b_maps_model_LatLng_ == IntPtr.Zero)
 				id_position_Lcom_google_android_m4b_maps_model_LatLng_ = JNIEnv.GetMethodID (class_ref, "position", "(Lcom/google/android/m4b/maps/model/LatLng;)Lcom/google/android/m4b/maps/StreetViewPanoramaOptions;");
-			global::Google.Android.M4b.Maps.StreetViewPanoramaOptions __ret = global::Java.Lang.Object.GetObject<Google.Android.M4b.Maps.StreetViewPanoramaOptions> (JNIEnv.CallObjectMethod (base.Handle, id_position_Lcom_google_android_m4b_maps_model_LatLng_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			return global::Java.Lang.Object.GetObject<Google.Android.M4b.Maps.StreetViewPanoramaOptions> (JNIEnv.CallObjectMethod (base.Handle, id_position_Lcom_google_android_m4b_maps_model_LatLng_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 		}
 		
 		/// <summary>
@@ -280,8 +275,7 @@ namespace Google.Android.M4b.Maps {
 		{
 			if (id_position_Lcom_google_android_m4b_maps_model_LatLng_Ljava_lang_Integer_ == IntPtr.Zero)
 				id_position_Lcom_google_android_m4b_maps_model_LatLng_Ljava_lang_Integer_ = JNIEnv.GetMethodID (class_ref, "position", "(Lcom/google/android/m4b/maps/model/LatLng;Ljava/lang/Integer;)Lcom/google/android/m4b/maps/StreetViewPanoramaOptions;");
-			global::Google.Android.M4b.Maps.StreetViewPanoramaOptions __ret = global::Java.Lang.Object.GetObject<Google.Android.M4b.Maps.StreetViewPanoramaOptions> (JNIEnv.CallObjectMethod (base.Handle, id_position_Lcom_google_android_m4b_maps_model_LatLng_Ljava_lang_Integer_, new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			return global::Java.Lang.Object.GetObject<Google.Android.M4b.Maps.StreetViewPanoramaOptions> (JNIEnv.CallObjectMethod (base.Handle, id_position_Lcom_google_android_m4b_maps_model_LatLng_Ljava_lang_Integer_, new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
 		}
 		
 		static IntPtr id_streetNamesEnabled_Z;
@@ -290,8 +284,7 @@ namespace Google.Android.M4b.Maps {
 		{
 			if (id_streetNamesEnabled_Z == IntPtr.Zero)
 				id_streetNamesEnabled_Z = JNIEnv.GetMethodID (class_ref, "streetNamesEnabled", "(Z)Lcom/google/android/m4b/maps/StreetViewPanoramaOptions;");
-			global::Google.Android.M4b.Maps.StreetViewPanoramaOptions __ret = global::Java.Lang.Object.GetObject<Google.Android.M4b.Maps.StreetViewPanoramaOptions> (JNIEnv.CallObjectMethod (base.Handle, id_streetNamesEnabled_Z, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			return global::Java.Lang.Object.GetObject<Google.Android.M4b.Maps.StreetViewPanoramaOptions> (JNIEnv.CallObjectMethod (base.Handle, id_streetNamesEnabled_Z, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 		}
 		
 		static IntPtr id_useViewLifecycleInFragment_Z;
@@ -309,8 +302,7 @@ namespace Google.Android.M4b.Maps {
 		{
 			if (id_userNavigationEnabled_Z == IntPtr.Zero)
 				id_userNavigationEnabled_Z = JNIEnv.GetMethodID (class_ref, "userNavigationEnabled", "(Z)Lcom/google/android/m4b/maps/StreetViewPanoramaOptions;");
-			global::Google.Android.M4b.Maps.StreetViewPanoramaOptions __ret = global::Java.Lang.Object.GetObject<Google.Android.M4b.Maps.StreetViewPanoramaOptions> (JNIEnv.CallObjectMethod (base.Handle, id_userNavigationEnabled_Z, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			return global::Java.Lang.Object.GetObject<Google.Android.M4b.Maps.StreetViewPanoramaOptions> (JNIEnv.CallObjectMethod (base.Handle, id_userNavigationEnabled_Z, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 		}
 		
 		static IntPtr id_writeToParcel_Landroid_os_Parcel_I;

@@ -230,8 +230,7 @@ namespace Google.Android.M4b.Maps {
 			// The static call returns a new local reference. TransferLocalRef gives it to the
 			// wrapper, which releases the local reference after taking its own, so no local
 			// reference leaks.
-			global::Google.Android.M4b.Maps.CameraUpdate __ret = global::Java.Lang.Object.GetObject<global::Google.Android.M4b.Maps.CameraUpdate> (JNIEnv.CallStaticObjectMethod  (class_ref, id_newCameraPosition_Lcom_google_android_m4b_maps_model_CameraPosition_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			return global::Java.Lang.Object.GetObject<global::Google.Android.M4b.Maps.CameraUpdate> (JNIEnv.CallStaticObjectMethod  (class_ref, id_newCameraPosition_Lcom_google_android_m4b_maps_model_CameraPosition_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static IntPtr id_newLatLng_Lcom_google_android_m4b_maps_model_LatLng_;
@@ -241,8 +240,7 @@ namespace Google.Android.M4b.Maps {
 		{
 			if (id_newLatLng_Lcom_google_android_m4b_maps_model_LatLng_ == IntPtr.Zero)
 				id_newLatLng_Lcom_google_android_m4b_maps_model_LatLng_ = JNIEnv.GetStaticMethodID (class_ref, "newLatLng", "(Lcom/google/android/m4b/maps/model/LatLng;)Lcom/google/android/m4b/maps/CameraUpdate;");
-			global::Google.Android.M4b.Maps.CameraUpdate __ret = global::Java.Lang.Object.GetObject<global::Google.Android.M4b.Maps.CameraUpdate> (JNIEnv.CallStaticObjectMethod  (class_ref, id_newLatLng_Lcom_google_android_m4b_maps_model_LatLng_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			return global::Java.Lang.Object.GetObject<global::Google.Android.M4b.Maps.CameraUpdate> (JNIEnv.CallStaticObjectMethod  (class_ref, id_newLatLng_Lcom_google_android_m4b_maps_model_LatLng_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static IntPtr id_newLatLngBounds_Lcom_google_android_m4b_maps_model_LatLngBounds_I;
@@ -254,8 +252,7 @@ namespace Google.Android.M4b.Maps {
 				id_newLatLngBounds_Lcom_google_android_m4b_maps_model_LatLngBounds_I = JNIEnv.GetStaticMethodID (class_ref, "newLatLngBounds", "(Lcom/google/android/m4b/maps/model/LatLngBounds;I)Lcom/google/android/m4b/maps/CameraUpdate;");
 			// The int argument is passed as is. Its range and meaning are checked only on the Java
 			// side.
-			global::Google.Android.M4b.Maps.CameraUpdate __ret = global::Java.Lang.Object.GetObject<global::Google.Android.M4b.Maps.CameraUpdate> (JNIEnv.CallStaticObjectMethod  (class_ref, id_newLatLngBounds_Lcom_google_android_m4b_maps_model_LatLngBounds_I, new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			return global::Java.Lang.Object.GetObject<global::Google.Android.M4b.Maps.CameraUpdate> (JNIEnv.CallStaticObjectMethod  (class_ref, id_newLatLngBounds_Lcom_google_android_m4b_maps_model_LatLngBounds_I, new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static IntPtr id_newLatLngBounds_Lcom_google_android_m4b_maps_model_LatLngBounds_III;
@@ -267,8 +264,7 @@ namespace Google.Android.M4b.Maps {
 				id_newLatLngBounds_Lcom_google_android_m4b_maps_model_LatLngBounds_III = JNIEnv.GetStaticMethodID (class_ref, "newLatLngBounds", "(Lcom/google/android/m4b/maps/model/LatLngBounds;III)Lcom/google/android/m4b/maps/CameraUpdate;");
 			// The three ints are passed in declaration order. Swapping them here would not be
 			// caught at compile time, because all three are ints.
-			global::Google.Android.M4b.Maps.CameraUpdate __ret = global::Java.Lang.Object.GetObject<global::Google.Android.M4b.Maps.CameraUpdate> (JNIEnv.CallStaticObjectMethod  (class_ref, id_newLatLngBounds_Lcom_google_android_m4b_maps_model_LatLngBounds_III, new JValue (p0), new JValue (p1), new JValue (p2), new JValue (p3)), JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			return global::Java.Lang.Object.GetObject<global::Google.Android.M4b.Maps.CameraUpdate> (JNIEnv.CallStaticObjectMethod  (class_ref, id_newLatLngBounds_Lcom_google_android_m4b_maps_model_LatLngBounds_III, new JValue (p0), new JValue (p1), new JValue (p2), new JValue (p3)), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static IntPtr id_newLatLngZoom_Lcom_google_android_m4b_maps_model_LatLng_F;
@@ -280,8 +276,7 @@ namespace Google.Android.M4b.Maps {
 				id_newLatLngZoom_Lcom_google_android_m4b_maps_model_LatLng_F = JNIEnv.GetStaticMethodID (class_ref, "newLatLngZoom", "(Lcom/google/android/m4b/maps/model/LatLng;F)Lcom/google/android/m4b/maps/CameraUpdate;");
 			// The float zoom is passed unchanged. Any clamping to the map's zoom range is left to
 			// the Java method.
-			global::Google.Android.M4b.Maps.CameraUpdate __ret = global::Java.Lang.Object.GetObject<global::Google.Android.M4b.Maps.CameraUpdate> (JNIEnv.CallStaticObjectMethod  (class_ref, id_newLatLngZoom_Lcom_google_android_m4b_maps_model_LatLng_F, new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			return global::Java.Lang.Object.GetObject<global::Google.Android.M4b.Maps.CameraUpdate> (JNIEnv.CallStaticObjectMethod  (class_ref, id_newLatLngZoom_Lcom_google_android_m4b_maps_model_LatLng_F, new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static IntPtr id_scrollBy_FF;
@@ -315,8 +310,7 @@ namespace Google.Android.M4b.Maps {
 				id_zoomBy_FLandroid_graphics_Point_ = JNIEnv.GetStaticMethodID (class_ref, "zoomBy", "(FLandroid/graphics/Point;)Lcom/google/android/m4b/maps/CameraUpdate;");
 			// When a Point is given, the zoom is applied around that screen point rather than the
 			// view center.
-			global::Google.Android.M4b.Maps.CameraUpdate __ret = global::Java.Lang.Object.GetObject<global::Google.Android.M4b.Maps.CameraUpdate> (JNIEnv.CallStaticObjectMethod  (class_ref, id_zoomBy_FLandroid_graphics_Point_, new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			return global::Java.Lang.Object.GetObject<global::Google.Android.M4b.Maps.CameraUpdate> (JNIEnv.CallStaticObjectMethod  (class_ref, id_zoomBy_FLandroid_graphics_Point_, new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static IntPtr id_zoomIn;

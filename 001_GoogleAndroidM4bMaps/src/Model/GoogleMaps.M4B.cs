@@ -143,8 +143,7 @@ namespace Google.Android.M4b.Maps.Model {
 			global::Android.OS.Parcel p0 = global::Java.Lang.Object.GetObject<global::Android.OS.Parcel> (native_p0, JniHandleOwnership.DoNotTransfer);
 			// Java expects a local reference as the return value, so a new one is made from the
 			// managed result. The managed wrapper keeps its own reference.
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.CreateFromParcel (p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.CreateFromParcel (p0));
 		}
 #pragma warning restore 0169
 		
@@ -316,8 +315,7 @@ namespace Google.Android.M4b.Maps.Model {
 			global::Android.OS.Parcel p0 = global::Java.Lang.Object.GetObject<global::Android.OS.Parcel> (native_p0, JniHandleOwnership.DoNotTransfer);
 			// A fresh local reference is returned, because Java takes ownership of the returned
 			// value.
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.CreateFromParcel (p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.CreateFromParcel (p0));
 		}
 #pragma warning restore 0169
 		
@@ -483,8 +481,7 @@ namespace Google.Android.M4b.Maps.Model {
 			global::Android.OS.Parcel p0 = global::Java.Lang.Object.GetObject<global::Android.OS.Parcel> (native_p0, JniHandleOwnership.DoNotTransfer);
 			// A fresh local reference is returned, because Java takes ownership of the returned
 			// value.
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.CreateFromParcel (p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.CreateFromParcel (p0));
 		}
 #pragma warning restore 0169
 

@@ -196,8 +196,7 @@ namespace Google.Android.M4b.Maps.Model
 			if (id_equals_Ljava_lang_Object_ == IntPtr.Zero) {
 				id_equals_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "equals", "(Ljava/lang/Object;)Z");
 			}
-			bool __ret = JNIEnv.CallBooleanMethod (this.Handle, id_equals_Ljava_lang_Object_, new JValue (p0));
-			return __ret;
+			return JNIEnv.CallBooleanMethod (this.Handle, id_equals_Ljava_lang_Object_, new JValue (p0));
 		}
 
 		static IntPtr id_hashCode;

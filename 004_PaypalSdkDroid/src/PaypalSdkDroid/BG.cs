@@ -31,12 +31,10 @@ namespace PaypalSdkDroid
 				// The value is read from Java on every access rather than cached in managed code.
 				// This means a value stored through the setter, or by Java code, is seen right
 				// away.
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, A_jfieldId);
 				// TransferLocalRef hands the local reference from GetStaticObjectField to
 				// GetObject, which releases it after wrapping or reusing the managed peer. That is
-				// why this getter has no DeleteLocalRef, and why __ret must not be used after this
-				// call.
-				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (__ret, JniHandleOwnership.TransferLocalRef);
+				// why this getter has no DeleteLocalRef.
+				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (JNIEnv.GetStaticObjectField (class_ref, A_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (A_jfieldId == IntPtr.Zero)
@@ -66,8 +64,7 @@ namespace PaypalSdkDroid
 			get {
 				if (B_jfieldId == IntPtr.Zero)
 					B_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "B", "Lcom/paypal/android/sdk/bG;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, B_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (JNIEnv.GetStaticObjectField (class_ref, B_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (B_jfieldId == IntPtr.Zero)
@@ -86,8 +83,7 @@ namespace PaypalSdkDroid
 			get {
 				if (C_jfieldId == IntPtr.Zero)
 					C_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "C", "Lcom/paypal/android/sdk/bG;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, C_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (JNIEnv.GetStaticObjectField (class_ref, C_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (C_jfieldId == IntPtr.Zero)
@@ -106,8 +102,7 @@ namespace PaypalSdkDroid
 			get {
 				if (D_jfieldId == IntPtr.Zero)
 					D_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "D", "Lcom/paypal/android/sdk/bG;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, D_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (JNIEnv.GetStaticObjectField (class_ref, D_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (D_jfieldId == IntPtr.Zero)
@@ -126,8 +121,7 @@ namespace PaypalSdkDroid
 			get {
 				if (E_jfieldId == IntPtr.Zero)
 					E_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "E", "Lcom/paypal/android/sdk/bG;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, E_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (JNIEnv.GetStaticObjectField (class_ref, E_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (E_jfieldId == IntPtr.Zero)
@@ -146,8 +140,7 @@ namespace PaypalSdkDroid
 			get {
 				if (F_jfieldId == IntPtr.Zero)
 					F_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "F", "Lcom/paypal/android/sdk/bG;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, F_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (JNIEnv.GetStaticObjectField (class_ref, F_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (F_jfieldId == IntPtr.Zero)
@@ -166,8 +159,7 @@ namespace PaypalSdkDroid
 			get {
 				if (G_jfieldId == IntPtr.Zero)
 					G_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "G", "Lcom/paypal/android/sdk/bG;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, G_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (JNIEnv.GetStaticObjectField (class_ref, G_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (G_jfieldId == IntPtr.Zero)
@@ -186,8 +178,7 @@ namespace PaypalSdkDroid
 			get {
 				if (H_jfieldId == IntPtr.Zero)
 					H_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "H", "Lcom/paypal/android/sdk/bG;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, H_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (JNIEnv.GetStaticObjectField (class_ref, H_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (H_jfieldId == IntPtr.Zero)
@@ -206,8 +197,7 @@ namespace PaypalSdkDroid
 			get {
 				if (I_jfieldId == IntPtr.Zero)
 					I_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "I", "Lcom/paypal/android/sdk/bG;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, I_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (JNIEnv.GetStaticObjectField (class_ref, I_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (I_jfieldId == IntPtr.Zero)
@@ -226,8 +216,7 @@ namespace PaypalSdkDroid
 			get {
 				if (J_jfieldId == IntPtr.Zero)
 					J_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "J", "Lcom/paypal/android/sdk/bG;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, J_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (JNIEnv.GetStaticObjectField (class_ref, J_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (J_jfieldId == IntPtr.Zero)
@@ -246,8 +235,7 @@ namespace PaypalSdkDroid
 			get {
 				if (K_jfieldId == IntPtr.Zero)
 					K_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "K", "Lcom/paypal/android/sdk/bG;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, K_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (JNIEnv.GetStaticObjectField (class_ref, K_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (K_jfieldId == IntPtr.Zero)
@@ -266,8 +254,7 @@ namespace PaypalSdkDroid
 			get {
 				if (L_jfieldId == IntPtr.Zero)
 					L_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "L", "Lcom/paypal/android/sdk/bG;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, L_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (JNIEnv.GetStaticObjectField (class_ref, L_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (L_jfieldId == IntPtr.Zero)
@@ -286,8 +273,7 @@ namespace PaypalSdkDroid
 			get {
 				if (M_jfieldId == IntPtr.Zero)
 					M_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "M", "Lcom/paypal/android/sdk/bG;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, M_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (JNIEnv.GetStaticObjectField (class_ref, M_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (M_jfieldId == IntPtr.Zero)
@@ -306,8 +292,7 @@ namespace PaypalSdkDroid
 			get {
 				if (N_jfieldId == IntPtr.Zero)
 					N_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "N", "Lcom/paypal/android/sdk/bG;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, N_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (JNIEnv.GetStaticObjectField (class_ref, N_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (N_jfieldId == IntPtr.Zero)
@@ -326,8 +311,7 @@ namespace PaypalSdkDroid
 			get {
 				if (O_jfieldId == IntPtr.Zero)
 					O_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "O", "Lcom/paypal/android/sdk/bG;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, O_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (JNIEnv.GetStaticObjectField (class_ref, O_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (O_jfieldId == IntPtr.Zero)
@@ -346,8 +330,7 @@ namespace PaypalSdkDroid
 			get {
 				if (P_jfieldId == IntPtr.Zero)
 					P_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "P", "Lcom/paypal/android/sdk/bG;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, P_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (JNIEnv.GetStaticObjectField (class_ref, P_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (P_jfieldId == IntPtr.Zero)
@@ -366,8 +349,7 @@ namespace PaypalSdkDroid
 			get {
 				if (Q_jfieldId == IntPtr.Zero)
 					Q_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Q", "Lcom/paypal/android/sdk/bG;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, Q_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (JNIEnv.GetStaticObjectField (class_ref, Q_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (Q_jfieldId == IntPtr.Zero)
@@ -386,8 +368,7 @@ namespace PaypalSdkDroid
 			get {
 				if (R_jfieldId == IntPtr.Zero)
 					R_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "R", "Lcom/paypal/android/sdk/bG;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, R_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (JNIEnv.GetStaticObjectField (class_ref, R_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (R_jfieldId == IntPtr.Zero)
@@ -406,8 +387,7 @@ namespace PaypalSdkDroid
 			get {
 				if (S_jfieldId == IntPtr.Zero)
 					S_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "S", "Lcom/paypal/android/sdk/bG;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, S_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (JNIEnv.GetStaticObjectField (class_ref, S_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (S_jfieldId == IntPtr.Zero)
@@ -426,8 +406,7 @@ namespace PaypalSdkDroid
 			get {
 				if (T_jfieldId == IntPtr.Zero)
 					T_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "T", "Lcom/paypal/android/sdk/bG;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, T_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (JNIEnv.GetStaticObjectField (class_ref, T_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (T_jfieldId == IntPtr.Zero)
@@ -446,8 +425,7 @@ namespace PaypalSdkDroid
 			get {
 				if (U_jfieldId == IntPtr.Zero)
 					U_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "U", "Lcom/paypal/android/sdk/bG;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, U_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (JNIEnv.GetStaticObjectField (class_ref, U_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (U_jfieldId == IntPtr.Zero)
@@ -466,8 +444,7 @@ namespace PaypalSdkDroid
 			get {
 				if (V_jfieldId == IntPtr.Zero)
 					V_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "V", "Lcom/paypal/android/sdk/bG;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, V_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (JNIEnv.GetStaticObjectField (class_ref, V_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (V_jfieldId == IntPtr.Zero)
@@ -486,8 +463,7 @@ namespace PaypalSdkDroid
 			get {
 				if (W_jfieldId == IntPtr.Zero)
 					W_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "W", "Lcom/paypal/android/sdk/bG;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, W_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (JNIEnv.GetStaticObjectField (class_ref, W_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (W_jfieldId == IntPtr.Zero)
@@ -506,8 +482,7 @@ namespace PaypalSdkDroid
 			get {
 				if (X_jfieldId == IntPtr.Zero)
 					X_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "X", "Lcom/paypal/android/sdk/bG;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, X_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (JNIEnv.GetStaticObjectField (class_ref, X_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (X_jfieldId == IntPtr.Zero)
@@ -526,8 +501,7 @@ namespace PaypalSdkDroid
 			get {
 				if (Y_jfieldId == IntPtr.Zero)
 					Y_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Y", "Lcom/paypal/android/sdk/bG;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, Y_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (JNIEnv.GetStaticObjectField (class_ref, Y_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (Y_jfieldId == IntPtr.Zero)
@@ -546,8 +520,7 @@ namespace PaypalSdkDroid
 			get {
 				if (Z_jfieldId == IntPtr.Zero)
 					Z_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Z", "Lcom/paypal/android/sdk/bG;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, Z_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (JNIEnv.GetStaticObjectField (class_ref, Z_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (Z_jfieldId == IntPtr.Zero)
@@ -570,8 +543,7 @@ namespace PaypalSdkDroid
 			get {
 				if (aa_jfieldId == IntPtr.Zero)
 					aa_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "aa", "Lcom/paypal/android/sdk/bG;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, aa_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (JNIEnv.GetStaticObjectField (class_ref, aa_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (aa_jfieldId == IntPtr.Zero)
@@ -593,8 +565,7 @@ namespace PaypalSdkDroid
 			get {
 				if (ab_jfieldId == IntPtr.Zero)
 					ab_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ab", "Lcom/paypal/android/sdk/bG;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, ab_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (JNIEnv.GetStaticObjectField (class_ref, ab_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (ab_jfieldId == IntPtr.Zero)
@@ -616,8 +587,7 @@ namespace PaypalSdkDroid
 			get {
 				if (ac_jfieldId == IntPtr.Zero)
 					ac_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ac", "Lcom/paypal/android/sdk/bG;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, ac_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (JNIEnv.GetStaticObjectField (class_ref, ac_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (ac_jfieldId == IntPtr.Zero)
@@ -640,8 +610,7 @@ namespace PaypalSdkDroid
 			get {
 				if (ad_jfieldId == IntPtr.Zero)
 					ad_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ad", "Lcom/paypal/android/sdk/bG;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, ad_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::PaypalSdkDroid.BG> (JNIEnv.GetStaticObjectField (class_ref, ad_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (ad_jfieldId == IntPtr.Zero)
