@@ -149,9 +149,9 @@ namespace Google.Android.M4b.Maps {
 				// A temporary local reference is made for the assignment and deleted right after;
 				// SetStaticField keeps its own reference, so leaving the local one would use up
 				// the JNI local reference table in loops.
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (value);
-				JNIEnv.SetStaticField (class_ref, CREATOR_jfieldId, __ret);
-				JNIEnv.DeleteLocalRef (__ret);
+				IntPtr __v = JNIEnv.ToLocalJniHandle (value);
+				JNIEnv.SetStaticField (class_ref, CREATOR_jfieldId, __v);
+				JNIEnv.DeleteLocalRef (__v);
 			}
 		}
 		
