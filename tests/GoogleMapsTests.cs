@@ -82,7 +82,7 @@ namespace Tests
 			map.BuildingsEnabled = true;
 			map.MapType = GoogleMap.MapTypeSatellite;
 			map.MyLocationEnabled = true;
-			Assert.Equal ((true, 2, true, false), (map.BuildingsEnabled, map.MapType, map.MyLocationEnabled, map.TrafficEnabled));
+			Assert.Equal ((true, GoogleMap.MapTypeSatellite, true, false), (map.BuildingsEnabled, map.MapType, map.MyLocationEnabled, map.TrafficEnabled));
 			map.TrafficEnabled = true;
 			Assert.True (map.TrafficEnabled);
 
